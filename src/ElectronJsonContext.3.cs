@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 namespace ElectronNET.API.Serialization
 {
@@ -14,6 +13,19 @@ namespace ElectronNET.API.Serialization
     internal partial class ElectronJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
 #pragma warning restore SYSLIB1219
     {
+        private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateFileInfo>? _UpdateFileInfo;
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::ElectronNET.API.Entities.UpdateFileInfo> UpdateFileInfo
+        {
+            get
+            {
+                return _UpdateFileInfo ?? (_UpdateFileInfo = (JsonTypeInfo<global::ElectronNET.API.Entities.UpdateFileInfo>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.UpdateFileInfo)));
+            }
+        }
+
         /// <summary>
         /// Builds the contract for UpdateFileInfo. If the options carry a runtime custom converter
         /// for the type, that converter's type info wins and none of the metadata below is built.
@@ -176,6 +188,8 @@ namespace ElectronNET.API.Serialization
             writer.WriteEndObject();
         }
 
+        private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateFileInfo[]>? _UpdateFileInfoArray;
+
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
@@ -227,6 +241,8 @@ namespace ElectronNET.API.Serialization
             }
             writer.WriteEndArray();
         }
+
+        private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateInfo>? _UpdateInfo;
 
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
@@ -375,6 +391,8 @@ namespace ElectronNET.API.Serialization
             return array;
         }
 
+        private JsonTypeInfo<global::TrayClickEventArgs>? _TrayClickEventArgs;
+
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
@@ -386,6 +404,377 @@ namespace ElectronNET.API.Serialization
                 // referenced with global:: and no namespace.
                 return _TrayClickEventArgs ?? (_TrayClickEventArgs = (JsonTypeInfo<global::TrayClickEventArgs>)Options.GetTypeInfo(typeof(global::TrayClickEventArgs)));
             }
+        }
+
+        /// <summary>
+        /// Builds TrayClickEventArgs metadata; it is written through the property metadata.
+        /// </summary>
+        private JsonTypeInfo<global::TrayClickEventArgs> Create_TrayClickEventArgs(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::TrayClickEventArgs>(options, out JsonTypeInfo<global::TrayClickEventArgs> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<global::TrayClickEventArgs> objectInfo = new JsonObjectInfoValues<global::TrayClickEventArgs>
+                {
+                    ObjectCreator = () => new global::TrayClickEventArgs(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => TrayClickEventArgsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Array.Empty<Type>(), null),
+                    SerializeHandler = null
+                };
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] TrayClickEventArgsPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] array = new JsonPropertyInfo[4]
+            {
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<bool> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::TrayClickEventArgs),
+                    Converter = null,
+                    Getter = (obj) => ((global::TrayClickEventArgs)obj).AltKey,
+                    Setter = (obj, value) => ((global::TrayClickEventArgs)obj).AltKey = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "AltKey",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetProperty("AltKey", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<bool> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::TrayClickEventArgs),
+                    Converter = null,
+                    Getter = (obj) => ((global::TrayClickEventArgs)obj).ShiftKey,
+                    Setter = (obj, value) => ((global::TrayClickEventArgs)obj).ShiftKey = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "ShiftKey",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetProperty("ShiftKey", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<bool> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::TrayClickEventArgs),
+                    Converter = null,
+                    Getter = (obj) => ((global::TrayClickEventArgs)obj).CtrlKey,
+                    Setter = (obj, value) => ((global::TrayClickEventArgs)obj).CtrlKey = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "CtrlKey",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetProperty("CtrlKey", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<bool> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::TrayClickEventArgs),
+                    Converter = null,
+                    Getter = (obj) => ((global::TrayClickEventArgs)obj).MetaKey,
+                    Setter = (obj, value) => ((global::TrayClickEventArgs)obj).MetaKey = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "MetaKey",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetProperty("MetaKey", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
+                })
+            };
+            return array;
+        }
+
+        private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult>? _UpdateCheckResult;
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult> UpdateCheckResult
+        {
+            get
+            {
+                return _UpdateCheckResult ?? (_UpdateCheckResult = (JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.UpdateCheckResult)));
+            }
+        }
+
+        /// <summary>
+        /// Builds UpdateCheckResult metadata; its UpdateInfo is read and written through the UpdateInfo metadata.
+        /// </summary>
+        private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult> Create_UpdateCheckResult(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.UpdateCheckResult>(options, out JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<global::ElectronNET.API.Entities.UpdateCheckResult> objectInfo = new JsonObjectInfoValues<global::ElectronNET.API.Entities.UpdateCheckResult>
+                {
+                    ObjectCreator = () => new global::ElectronNET.API.Entities.UpdateCheckResult(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => UpdateCheckResultPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.UpdateCheckResult).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Array.Empty<Type>(), null),
+                    SerializeHandler = null
+                };
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] UpdateCheckResultPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] array = new JsonPropertyInfo[1]
+            {
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<global::ElectronNET.API.Entities.UpdateInfo> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.UpdateCheckResult),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.UpdateCheckResult)obj).UpdateInfo,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.UpdateCheckResult)obj).UpdateInfo = value!,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "UpdateInfo",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.UpdateCheckResult).GetProperty("UpdateInfo", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(global::ElectronNET.API.Entities.UpdateInfo), Array.Empty<Type>(), null)
+                })
+            };
+            return array;
+        }
+
+        private JsonTypeInfo<global::ElectronNET.API.Entities.SemVer>? _SemVer;
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::ElectronNET.API.Entities.SemVer> SemVer
+        {
+            get
+            {
+                return _SemVer ?? (_SemVer = (JsonTypeInfo<global::ElectronNET.API.Entities.SemVer>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.SemVer)));
+            }
+        }
+
+        /// <summary>
+        /// Builds SemVer metadata; it is written through the property metadata.
+        /// </summary>
+        private JsonTypeInfo<global::ElectronNET.API.Entities.SemVer> Create_SemVer(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.SemVer>(options, out JsonTypeInfo<global::ElectronNET.API.Entities.SemVer> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<global::ElectronNET.API.Entities.SemVer> objectInfo = new JsonObjectInfoValues<global::ElectronNET.API.Entities.SemVer>
+                {
+                    ObjectCreator = () => new global::ElectronNET.API.Entities.SemVer(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => SemVerPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Array.Empty<Type>(), null),
+                    SerializeHandler = null
+                };
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] SemVerPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] array = new JsonPropertyInfo[4]
+            {
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.SemVer),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.SemVer)obj).Version,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.SemVer)obj).Version = value!,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Version",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetProperty("Version", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<int> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.SemVer),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.SemVer)obj).Major,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.SemVer)obj).Major = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Major",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetProperty("Major", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<int> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.SemVer),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.SemVer)obj).Minor,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.SemVer)obj).Minor = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Minor",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetProperty("Minor", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<int> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.SemVer),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.SemVer)obj).Patch,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.SemVer)obj).Patch = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Patch",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetProperty("Patch", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
+                })
+            };
+            return array;
+        }
+
+        private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo>? _ReleaseNoteInfo;
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo> ReleaseNoteInfo
+        {
+            get
+            {
+                return _ReleaseNoteInfo ?? (_ReleaseNoteInfo = (JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo)));
+            }
+        }
+
+        /// <summary>
+        /// Builds ReleaseNoteInfo metadata, which ReleaseNotesConverter reads and writes the notes through.
+        /// </summary>
+        private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo> Create_ReleaseNoteInfo(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.ReleaseNoteInfo>(options, out JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<global::ElectronNET.API.Entities.ReleaseNoteInfo> objectInfo = new JsonObjectInfoValues<global::ElectronNET.API.Entities.ReleaseNoteInfo>
+                {
+                    ObjectCreator = () => new global::ElectronNET.API.Entities.ReleaseNoteInfo(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ReleaseNoteInfoPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Array.Empty<Type>(), null),
+                    SerializeHandler = null
+                };
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] ReleaseNoteInfoPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] array = new JsonPropertyInfo[2]
+            {
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.ReleaseNoteInfo)obj).Version,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.ReleaseNoteInfo)obj).Version = value!,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Version",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo).GetProperty("Version", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
+                }),
+                JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
+                    IsProperty = true,
+                    IsPublic = true,
+                    IsVirtual = false,
+                    DeclaringType = typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo),
+                    Converter = null,
+                    Getter = (obj) => ((global::ElectronNET.API.Entities.ReleaseNoteInfo)obj).Note,
+                    Setter = (obj, value) => ((global::ElectronNET.API.Entities.ReleaseNoteInfo)obj).Note = value,
+                    IgnoreCondition = null,
+                    HasJsonInclude = false,
+                    IsExtensionData = false,
+                    NumberHandling = null,
+                    PropertyName = "Note",
+                    JsonPropertyName = null,
+                    AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo).GetProperty("Note", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
+                })
+            };
+            return array;
+        }
+
+        private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]>? _ReleaseNoteInfoArray;
+
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]> ReleaseNoteInfoArray
+        {
+            get
+            {
+                return _ReleaseNoteInfoArray ?? (_ReleaseNoteInfoArray = (JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo[])));
+            }
+        }
+
+        /// <summary>
+        /// Arrays get no ObjectCreator because array info builds the array itself when reading.
+        /// </summary>
+        private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]> Create_ReleaseNoteInfoArray(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.ReleaseNoteInfo[]>(options, out JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]> jsonTypeInfo))
+            {
+                JsonCollectionInfoValues<global::ElectronNET.API.Entities.ReleaseNoteInfo[]> collectionInfo = new JsonCollectionInfoValues<global::ElectronNET.API.Entities.ReleaseNoteInfo[]>
+                {
+                    ObjectCreator = null,
+                    SerializeHandler = null
+                };
+                jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
         }
     }
 }

@@ -153,6 +153,8 @@ namespace ElectronNET.API.Serialization
             writer.WriteEndObject();
         }
 
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Point>? _Point;
+
         /// <summary>
         /// The type info is resolved on first use and cached in the field. Without a lock, two
         /// threads reaching this at once may both call GetTypeInfo, and the result stored last is
@@ -263,6 +265,8 @@ namespace ElectronNET.API.Serialization
 
             writer.WriteEndObject();
         }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.ProgressInfo>? _ProgressInfo;
 
         /// <summary>
         /// Cached on first access like Point, with the same unsynchronized lazy initialization.
@@ -445,6 +449,8 @@ namespace ElectronNET.API.Serialization
             writer.WriteEndObject();
         }
 
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Rectangle>? _Rectangle;
+
         /// <summary>
         /// Cached Rectangle type info. The Display writer does not use it, because it calls
         /// RectangleSerializeHandler directly.
@@ -566,6 +572,166 @@ namespace ElectronNET.API.Serialization
             properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info3);
 
             return properties;
+        }
+
+        /// <summary>
+        /// Fast-path writer for Rectangle. A null Rectangle becomes the null literal; all four
+        /// members are always written.
+        /// </summary>
+        private void RectangleSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::ElectronNET.API.Entities.Rectangle value)
+        {
+            if (value is null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            writer.WriteNumber(PropName_x, value.X);
+            writer.WriteNumber(PropName_y, value.Y);
+            writer.WriteNumber(PropName_width, value.Width);
+            writer.WriteNumber(PropName_height, value.Height);
+
+            writer.WriteEndObject();
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Size>? _Size;
+
+        /// <summary>
+        /// Cached Size type info, with the same unsynchronized lazy initialization as Point.
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Size> Size
+        {
+            get => _Size ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Size>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.Size));
+        }
+
+        /// <summary>
+        /// Builds Size metadata, deferring to a runtime converter for Size when the options define one.
+        /// </summary>
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Size> Create_Size(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.Size>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Size> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::ElectronNET.API.Entities.Size> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::ElectronNET.API.Entities.Size(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => SizePropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::ElectronNET.API.Entities.Size).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null),
+                    SerializeHandler = SizeSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::ElectronNET.API.Entities.Size>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        /// <summary>
+        /// Two integer members in Width, Height order.
+        /// </summary>
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] SizePropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
+
+            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int> info0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::ElectronNET.API.Entities.Size),
+                Converter = null,
+                Getter = static obj => ((global::ElectronNET.API.Entities.Size)obj).Width,
+                Setter = static (obj, value) => ((global::ElectronNET.API.Entities.Size)obj).Width = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Width",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::ElectronNET.API.Entities.Size).GetProperty("Width", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
+
+            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int> info1 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::ElectronNET.API.Entities.Size),
+                Converter = null,
+                Getter = static obj => ((global::ElectronNET.API.Entities.Size)obj).Height,
+                Setter = static (obj, value) => ((global::ElectronNET.API.Entities.Size)obj).Height = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Height",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::ElectronNET.API.Entities.Size).GetProperty("Height", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info1);
+
+            return properties;
+        }
+
+        /// <summary>
+        /// Fast-path writer for Size. A null Size becomes the null literal; both members are
+        /// always written.
+        /// </summary>
+        private void SizeSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::ElectronNET.API.Entities.Size value)
+        {
+            if (value is null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            writer.WriteNumber(PropName_width, value.Width);
+            writer.WriteNumber(PropName_height, value.Height);
+
+            writer.WriteEndObject();
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Display>? _Display;
+
+        /// <summary>
+        /// Cached Display type info, with the same unsynchronized lazy initialization as Point.
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Display> Display
+        {
+            get => _Display ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Display>)Options.GetTypeInfo(typeof(global::ElectronNET.API.Entities.Display));
+        }
+
+        /// <summary>
+        /// Builds Display metadata, deferring to a runtime converter for Display when the options define one.
+        /// </summary>
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Display> Create_Display(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::ElectronNET.API.Entities.Display>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::ElectronNET.API.Entities.Display> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::ElectronNET.API.Entities.Display> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::ElectronNET.API.Entities.Display(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => DisplayPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::ElectronNET.API.Entities.Display).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null),
+                    SerializeHandler = DisplaySerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::ElectronNET.API.Entities.Display>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
         }
     }
 }
