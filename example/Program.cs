@@ -5,8 +5,9 @@ using System.Text.Json;
 using ElectronNET.API.Entities;
 using ElectronNET.API.Serialization;
 
+var assembly = typeof(Display).Assembly;
 string name = args.Length > 0 ? args[0] : "";
-Type type = typeof(Display).Assembly.GetType("ElectronNET.API.Entities." + name) ?? typeof(Display).Assembly.GetType(name);
+Type type = name.Length == 0 ? null : assembly.GetType("ElectronNET.API.Entities." + name) ?? assembly.GetType(name);
 var typeInfo = type is null ? null : ElectronJsonContext.Default.GetTypeInfo(type);
 if (typeInfo is null)
 {
