@@ -33,7 +33,7 @@ namespace ElectronNET.API.Serialization
         public static ElectronJsonContext Default { get; } = new ElectronJsonContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
 
         /// <summary>
-        /// A context whose options are made from the generated ones on first use.
+        /// A context on System.Text.Json's default options, made on first use; Default carries the generated ones.
         /// </summary>
         public ElectronJsonContext() : base(null)
         {
