@@ -1,8 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;

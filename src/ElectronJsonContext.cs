@@ -1,16 +1,3 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Collections.Concurrent;
-using System.Drawing;
-using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Text.Json;
-using System.Text.Json.Nodes;
-using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Metadata;
-using ElectronNET.API;
-using ElectronNET.API.Entities;
-
 namespace ElectronNET.API.Serialization
 {
     internal partial class ElectronJsonContext
