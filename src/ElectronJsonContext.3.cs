@@ -60,7 +60,7 @@ namespace ElectronNET.API.Serialization
             // other four are read and written through casts to BlockMapDataHolder. This only works
             // while UpdateFileInfo derives from BlockMapDataHolder, and the casts would throw
             // otherwise.
-            JsonPropertyInfo[] array = new JsonPropertyInfo[5]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
                     IsProperty = true,
@@ -143,7 +143,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.BlockMapDataHolder).GetProperty("IsAdminRightsRequired", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         /// <summary>
@@ -282,7 +281,7 @@ namespace ElectronNET.API.Serialization
         {
             // The order of these six entries is the order in which properties are written for
             // UpdateInfo.
-            JsonPropertyInfo[] array = new JsonPropertyInfo[6]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
                     IsProperty = true,
@@ -385,7 +384,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.UpdateInfo).GetProperty("StagingPercentage", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(double), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         private JsonTypeInfo<global::TrayClickEventArgs>? _TrayClickEventArgs;
@@ -428,7 +426,7 @@ namespace ElectronNET.API.Serialization
 
         private static JsonPropertyInfo[] TrayClickEventArgsPropInit(JsonSerializerOptions options)
         {
-            JsonPropertyInfo[] array = new JsonPropertyInfo[4]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<bool> {
                     IsProperty = true,
@@ -495,7 +493,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::TrayClickEventArgs).GetProperty("MetaKey", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         private JsonTypeInfo<global::ElectronNET.API.Entities.UpdateCheckResult>? _UpdateCheckResult;
@@ -536,7 +533,7 @@ namespace ElectronNET.API.Serialization
 
         private static JsonPropertyInfo[] UpdateCheckResultPropInit(JsonSerializerOptions options)
         {
-            JsonPropertyInfo[] array = new JsonPropertyInfo[1]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<global::ElectronNET.API.Entities.UpdateInfo> {
                     IsProperty = true,
@@ -555,7 +552,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.UpdateCheckResult).GetProperty("UpdateInfo", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(global::ElectronNET.API.Entities.UpdateInfo), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         private JsonTypeInfo<global::ElectronNET.API.Entities.SemVer>? _SemVer;
@@ -596,7 +592,7 @@ namespace ElectronNET.API.Serialization
 
         private static JsonPropertyInfo[] SemVerPropInit(JsonSerializerOptions options)
         {
-            JsonPropertyInfo[] array = new JsonPropertyInfo[4]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
                     IsProperty = true,
@@ -663,7 +659,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.SemVer).GetProperty("Patch", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo>? _ReleaseNoteInfo;
@@ -704,7 +699,7 @@ namespace ElectronNET.API.Serialization
 
         private static JsonPropertyInfo[] ReleaseNoteInfoPropInit(JsonSerializerOptions options)
         {
-            JsonPropertyInfo[] array = new JsonPropertyInfo[2]
+            return new JsonPropertyInfo[]
             {
                 JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string> {
                     IsProperty = true,
@@ -739,7 +734,6 @@ namespace ElectronNET.API.Serialization
                     AttributeProviderFactory = () => typeof(global::ElectronNET.API.Entities.ReleaseNoteInfo).GetProperty("Note", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
                 })
             };
-            return array;
         }
 
         private JsonTypeInfo<global::ElectronNET.API.Entities.ReleaseNoteInfo[]>? _ReleaseNoteInfoArray;
